@@ -48,9 +48,7 @@ namespace Prime31
 		CompletedNotClaimed,
 		Claimed
 	}
-}
-namespace Prime31
-{
+
 	public enum GPGToastPlacement
 	{
 		Top,
